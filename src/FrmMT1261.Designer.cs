@@ -188,7 +188,7 @@ namespace MT1261 {
             this.ChkT26 = new CheckBox();
             this.ChkM27 = new CheckBox();
             this.ChkT27 = new CheckBox();
-            this.CheckBox28 = new CheckBox();
+            this.ChkM28 = new CheckBox();
             this.ChkT28 = new CheckBox();
             this.ChkM29 = new CheckBox();
             this.ChkT29 = new CheckBox();
@@ -306,7 +306,7 @@ namespace MT1261 {
             }
             // M/T の組を番号順に 10 組ずつ並べる (32 は T のみ、61 はない)
             CheckBox[] ms = {
-                this.ChkM22, this.ChkM23, this.ChkM24, this.ChkM25, this.ChkM26, this.ChkM27, this.CheckBox28, this.ChkM29, this.ChkM30, this.ChkM31,
+                this.ChkM22, this.ChkM23, this.ChkM24, this.ChkM25, this.ChkM26, this.ChkM27, this.ChkM28, this.ChkM29, this.ChkM30, this.ChkM31,
                 null, this.ChkM42, this.ChkM43, this.ChkM44, this.ChkM45, this.ChkM46, this.ChkM47, this.ChkM48, this.ChkM49, this.ChkM50,
                 this.ChkM51, this.ChkM52, this.ChkM53, this.ChkM54, this.ChkM55, this.ChkM56, this.ChkM57, this.ChkM58, this.ChkM59, this.ChkM60,
                 this.ChkM62, this.ChkM63, this.ChkM64, this.ChkM65, this.ChkM66, this.ChkM67, this.ChkM68, this.ChkM69, this.ChkM70, this.ChkM71,

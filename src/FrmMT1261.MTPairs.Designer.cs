@@ -11,7 +11,7 @@ namespace MT1261
         internal System.Windows.Forms.CheckBox ChkT30 { get; set; }
         internal System.Windows.Forms.CheckBox ChkM29 { get; set; }
         internal System.Windows.Forms.CheckBox ChkT29 { get; set; }
-        internal System.Windows.Forms.CheckBox CheckBox28 { get; set; }
+        internal System.Windows.Forms.CheckBox ChkM28 { get; set; }
         internal System.Windows.Forms.CheckBox ChkT28 { get; set; }
         internal System.Windows.Forms.CheckBox ChkM27 { get; set; }
         internal System.Windows.Forms.CheckBox ChkT27 { get; set; }
